@@ -1,0 +1,18 @@
+using System;
+using System.Html;
+using System.Html.Data.Files;
+using System.Runtime.CompilerServices;
+
+namespace ext.form
+{
+    /// <summary>
+    /// The dotted script name targets the nested Action.DirectSubmit, which a C# identifier cannot
+    /// spell.
+    /// </summary>
+    [ScriptNamespace("Ext.form")]
+    [ScriptName("Action.DirectSubmit")]
+    [Imported]
+    public class Action_DirectSubmit : Action_Submit
+    {
+    }
+}
