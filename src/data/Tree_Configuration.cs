@@ -1,5 +1,5 @@
 using System.Html;
-using System.Html.Data.Files;
+using System;
 using System.Runtime.CompilerServices;
 
 namespace ext.data

@@ -1,7 +1,6 @@
 namespace ext.tree {
     using System.Html;
     using System.Runtime.CompilerServices;
-    using ext;
     
     /// <summary>
     /// Maps onto Ext.tree.TreeNodeUI. The getters return raw DOM elements, not toolkit wrappers.
