@@ -2,7 +2,6 @@ using System;
 using System.Linq;
 using System.Html;
 using System.Runtime.CompilerServices;
-using System.Serialization;
 using ext.auto;
 
 namespace ext

@@ -1,3 +1,4 @@
+using System;
 using System.Runtime.CompilerServices;
 using ext.auto;
 using ext.lib;

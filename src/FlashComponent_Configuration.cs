@@ -1,0 +1,12 @@
+using System;
+
+namespace ext
+{
+    /// <summary>
+    /// The options passed to the Ext.FlashComponent constructor. A Record, so it compiles to a plain script
+    /// object literal.
+    /// </summary>
+    public sealed class FlashComponent_Configuration : Record
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace ext.auto {
+
+    /// <summary>
+    /// The handler type of an event whose listeners get (ext.Panel, string, string).
+    /// </summary>
+    [System.Runtime.CompilerServices.IgnoreNamespaceAttribute]
+    [System.Runtime.CompilerServices.ImportedAttribute]
+    public delegate void Delegate_ext_Panel_And_System_String_And_System_String(ext.Panel arg1, string arg2, string arg3);
+}
