@@ -1,5 +1,7 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using System.Runtime.CompilerServices;
 using Xunit;
@@ -14,10 +16,12 @@ namespace ExtJS.Tests
     /// </summary>
     public class EventRegistrationTests
     {
+        private static readonly Assembly Library = Assembly.Load("ExtJS");
+
         static EventRegistrationTests()
         {
             Script.Eval(File.ReadAllText(Path.Combine(AppContext.BaseDirectory, "ext.js")));
-            Type registration = Assembly.Load("ExtJS").GetType("ext.auto.EventImplementationMethods", true);
+            Type registration = Library.GetType("ext.auto.EventImplementationMethods", true);
             RuntimeHelpers.RunClassConstructor(registration.TypeHandle);
         }
 
@@ -50,6 +54,38 @@ namespace ExtJS.Tests
                 w.fireEvent('bodyresize', w, 10, 20);
                 return [w.add_bodyresize === Ext.Panel.prototype.add_bodyresize].concat(seen).join();
             })()"));
+        }
+
+        [Fact]
+        public void EveryDeclaredEventIsRegisteredWhereScriptSharpCallsIt()
+        {
+            List<string> faults = new List<string>();
+            foreach (Type type in Library.GetTypes().Where(t => t.IsDefined(typeof(ImportedAttribute), false)))
+            {
+                string name = type.GetCustomAttribute<ScriptNameAttribute>()?.Name ?? type.Name;
+                string space = type.GetCustomAttribute<ScriptNamespaceAttribute>()?.Name;
+                string path = space == null ? name : space + "." + name;
+                foreach (EventInfo e in type.GetEvents(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Static | BindingFlags.DeclaredOnly))
+                {
+                    string script = e.GetCustomAttribute<ScriptNameAttribute>()?.Name ?? char.ToLowerInvariant(e.Name[0]) + e.Name.Substring(1);
+                    // Script# calls an instance event's functions on the object, and so through the
+                    // prototype; a static event's on the class object itself.
+                    string owner = e.AddMethod.IsStatic ? path : path + ".prototype";
+                    foreach (string function in new[] { "add_" + script, "remove_" + script })
+                    {
+                        if (!(bool)Script.Eval($"Object.prototype.hasOwnProperty.call({owner}, '{function}') && typeof {owner}.{function} === 'function'"))
+                        {
+                            faults.Add($"{owner}.{function} is not registered for {type.FullName}.{e.Name}");
+                        }
+                    }
+                    FieldInfo constant = type.GetField(e.Name + "EventName", BindingFlags.Public | BindingFlags.Static | BindingFlags.DeclaredOnly);
+                    if (constant != null && (string)constant.GetRawConstantValue() != script)
+                    {
+                        faults.Add($"{type.FullName}.{constant.Name} is not {script}");
+                    }
+                }
+            }
+            Assert.Empty(faults);
         }
     }
 }

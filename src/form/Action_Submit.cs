@@ -1,6 +1,5 @@
 using System;
 using System.Html;
-using System.Html.Data.Files;
 using System.Runtime.CompilerServices;
 using ext.data;
 

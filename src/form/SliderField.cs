@@ -1,15 +1,12 @@
 using System;
 using System.Runtime.CompilerServices;
 using System.Html;
-using System.Html.Data.Files;
-using System.Html.Media.Graphics;
 using ext.auto;
 using ext.data;
 using ext.menu;
 using ext.tree;
 using ext.grid;
 using ext.dd;
-using ext.tip;
 using ext.slider;
 
 namespace ext.form

@@ -4,14 +4,11 @@ namespace ext.grid {
   using ext.data;
   using ext;
   using ext.tree;
-  using ext.qtip;
-  using ext.toolbar;
   using ext.auto;
   using System;
   using System.Runtime.CompilerServices;
   using ext.layout;
   using ext.menu;
-  using ext.view;
   /// <summary>
   /// Each field's ScriptName is the option key written into the script config. Renaming the C#
   /// field leaves the key unchanged, but editing a ScriptName changes which option gets set.

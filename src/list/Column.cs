@@ -5,9 +5,6 @@ namespace ext.list {
   using menu;
   using form;
   using tree;
-  using qtip;
-  using toolbar;
-  using view;
   using data;
   /// <summary>
   /// References compile to Ext.list.Column, and no script is emitted for this class.

@@ -9,9 +9,6 @@ namespace ext.list {
   using ext.form;
   using ext;
   using ext.menu;
-  using ext.view;
-  using ext.qtip;
-  using ext.toolbar;
   /// <summary>
   /// The field ScriptNames are the sortClasses and listeners keys of the emitted config object.
   /// </summary>

@@ -1,0 +1,9 @@
+namespace ext.auto {
+
+    /// <summary>
+    /// The handler type of an event whose listeners get (ext.grid.ColumnModel).
+    /// </summary>
+    [System.Runtime.CompilerServices.IgnoreNamespaceAttribute]
+    [System.Runtime.CompilerServices.ImportedAttribute]
+    public delegate void Delegate_ext_grid_ColumnModel(ext.grid.ColumnModel arg1);
+}

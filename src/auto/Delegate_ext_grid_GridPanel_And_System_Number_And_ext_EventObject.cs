@@ -1,0 +1,9 @@
+namespace ext.auto {
+
+    /// <summary>
+    /// The handler type of an event whose listeners get (ext.grid.GridPanel, System.Number, ext.EventObject).
+    /// </summary>
+    [System.Runtime.CompilerServices.IgnoreNamespaceAttribute]
+    [System.Runtime.CompilerServices.ImportedAttribute]
+    public delegate void Delegate_ext_grid_GridPanel_And_System_Number_And_ext_EventObject(ext.grid.GridPanel arg1, System.Number arg2, ext.EventObject arg3);
+}

@@ -1,0 +1,9 @@
+namespace ext.auto {
+
+    /// <summary>
+    /// The handler type of an event whose listeners get (ext.grid.GridPanel, string, string, ext.EventObject).
+    /// </summary>
+    [System.Runtime.CompilerServices.IgnoreNamespaceAttribute]
+    [System.Runtime.CompilerServices.ImportedAttribute]
+    public delegate void Delegate_ext_grid_GridPanel_And_System_String_And_System_String_And_ext_EventObject(ext.grid.GridPanel arg1, string arg2, string arg3, ext.EventObject arg4);
+}
