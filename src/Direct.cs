@@ -41,7 +41,7 @@ namespace ext {
         internal Direct() {}
     
         [ScriptName("getProvider")]
-        public extern void GetProvider(string id);
+        public extern ext.direct.Provider GetProvider(string id);
     
         [ScriptName("addProvider")]
         public extern void AddProvider(object provider);

@@ -104,8 +104,8 @@ namespace ext
         /// Check the readyState of the document.
         /// </summary>
         /// <returns>{Boolean} True if the document is in a complete state.</returns>
-        [ScriptName("functioncheckReadyState")]
-        public bool FunctioncheckReadyState()
+        [ScriptName("checkReadyState")]
+        public bool CheckReadyState()
         {
             // Has no meaning outside script, so replaced by a dummy implementation
             throw new Exception("Imported - not implemented");
