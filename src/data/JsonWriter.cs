@@ -51,13 +51,13 @@ namespace ext.data
 		/// record and an array for several.
 		/// </summary>
 		[ScriptName("render")]
-		public void Render(object Ajax, object baseParams, object data)
+		public void Render(object @params, object baseParams, object data)
 		{
 			throw new Exception("Imported - not implemented");
 		}
 		
 		[ScriptName("render")]
-		public void Render(object Ajax, object baseParams, object[] data)
+		public void Render(object @params, object baseParams, object[] data)
 		{
 			throw new Exception("Imported - not implemented");
 		}

@@ -191,7 +191,7 @@ namespace ext.dd
 		}
 		
 		[ScriptName("isTypeOfDD")]
-		public static bool IsTypeOfDD(object the)
+		public static bool IsTypeOfDD(object oDD)
 		{
 			throw new Exception("Imported - not implemented");
 		}

@@ -16,10 +16,9 @@ namespace ext.dd
         public bool InsertProxy;
 
         /// <summary>
-        /// The parameter names The and Configuration are kept as they stand. All three constructors
-        /// map to the one script constructor.
+        /// All three constructors map to the one script constructor.
         /// </summary>
-        public PanelProxy(Panel The, object Configuration)
+        public PanelProxy(Panel panel, object config)
         {
         }
 
